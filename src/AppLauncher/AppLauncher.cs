@@ -14,6 +14,12 @@ namespace AppLauncher
                 return;
             }
 
+            // The prerequisites screen sets the flag when the checks pass or the user skips the
+            // update; Close leaves it unset and ends the startup here.
+            System.Windows.Forms.Application.Run(new frmCheckPrerequisites());
+            if (!StaticVariables.boolFrmCheckPrerequisites)
+                return;
+
             _Application myAccess;
 
             try

@@ -30,4 +30,23 @@ namespace Microsoft.Office.Interop.Access
         [DispId(2148)]
         bool Visible { [MethodImpl(MethodImplOptions.InternalCall), DispId(2148)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(2148)] set; }
     }
+
+    /// <summary>
+    /// CoClass lets "new Application()" create ApplicationClass and hand it back as this interface.
+    /// </summary>
+    [Guid("68CCE6C0-6129-101B-AF4E-00AA003F0F07"), ComImport]
+    [CoClass(typeof(ApplicationClass))]
+    public interface Application : _Application
+    {
+    }
+
+    public enum AcCommand
+    {
+        acCmdAppMaximize = 10
+    }
+
+    public enum AcQuitOption
+    {
+        acQuitSaveAll = 1
+    }
 }
