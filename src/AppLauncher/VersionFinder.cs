@@ -60,11 +60,12 @@ namespace AppLauncher
                     if (!double.TryParse(versionName, NumberStyles.Float, CultureInfo.InvariantCulture, out number) || number <= highestNumber)
                         continue;
                     RegistryKey installRoot = key.OpenSubKey(versionName + @"\" + installRootKey);
-                    if (installRoot == null || installRoot.GetValue("Path") == null)
+                    object path = installRoot == null ? null : installRoot.GetValue("Path");
+                    if (path == null)
                         continue;
                     highestVersion = versionName;
                     highestNumber = number;
-                    installPath = installRoot.GetValue("Path").ToString();
+                    installPath = path.ToString();
                     bitVersion = (is64BitWindows && officeKey.StartsWith(@"Software\Microsoft")) ? "64BIT" : "32BIT";
                 }
             }
