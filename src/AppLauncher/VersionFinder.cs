@@ -30,9 +30,13 @@ namespace AppLauncher
         }
         public static bool chkOfficeClickToRunRegKeyExists(bool is64BitWindows)
         {
-            if (Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Office\ClickToRun") != null)
-                return true;
-            return is64BitWindows && Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Microsoft\Office\ClickToRun") != null;
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Office\ClickToRun"))
+                if (key != null)
+                    return true;
+            if (!is64BitWindows)
+                return false;
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Microsoft\Office\ClickToRun"))
+                return key != null;
         }
         /// <summary>
         /// Looks in every Office version key for the InstallRoot subkey with a Path value. On 64-bit
@@ -61,6 +65,7 @@ namespace AppLauncher
                         continue;
                     RegistryKey installRoot = key.OpenSubKey(versionName + @"\" + installRootKey);
                     object path = installRoot == null ? null : installRoot.GetValue("Path");
+                    installRoot?.Close();
                     if (path == null)
                         continue;
                     highestVersion = versionName;
@@ -68,6 +73,7 @@ namespace AppLauncher
                     installPath = path.ToString();
                     bitVersion = (is64BitWindows && officeKey.StartsWith(@"Software\Microsoft")) ? "64BIT" : "32BIT";
                 }
+                key.Close();
             }
             return highestVersion;
         }

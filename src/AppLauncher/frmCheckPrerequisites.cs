@@ -4,6 +4,7 @@ namespace AppLauncher
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
     using Microsoft.Win32;
 
@@ -283,7 +284,7 @@ namespace AppLauncher
                     }
                     else
                     {
-                        if (Convert.ToDouble(versionNumberOffice) < 16)
+                        if (Convert.ToDouble(versionNumberOffice, CultureInfo.InvariantCulture) < 16)
                         {
                             if (VersionFinder.chkOfficeClickToRunRegKeyExists(Is64BitWindows))
                             {
@@ -355,7 +356,7 @@ namespace AppLauncher
                 {
                     // The version string is converted as a number. For example, "16.0" gives 16
                     // and passes, while "15.0" gives 15 and fails.
-                    if (Convert.ToDouble(versionNumberAccess) < 16)
+                    if (Convert.ToDouble(versionNumberAccess, CultureInfo.InvariantCulture) < 16)
                     {
                         if (VersionFinder.chkOfficeClickToRunRegKeyExists(Is64BitWindows))
                         {
@@ -408,7 +409,7 @@ namespace AppLauncher
                 var line = st.GetFrame(0).GetFileLineNumber();
 
                 ErrorInfo errFrm = new ErrorInfo(ex.HResult, ex.Message, "Class: frmCheckPrerequisites, Method: chkMSAccessInstallation, Line: " + line.ToString() + ".", true);
-                errFrm.Close();
+                errFrm.ShowDialog();
                 return false;
             }
         }
@@ -545,7 +546,9 @@ namespace AppLauncher
                             if (subkey.GetValue("DisplayName").ToString().ToLower().Contains("kb3191944") | subkey.GetValue("DisplayName").ToString().ToLower().Contains("kb4011632"))
                                 bShowCautionMessage = true;
                         }
+                        subkey?.Close();
                     }
+                    key.Close();
                 }
                 else
                     bShowCautionMessage = true;

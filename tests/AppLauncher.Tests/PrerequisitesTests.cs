@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 using static AppLauncher.Tests.TestRegistry;
@@ -100,7 +101,11 @@ namespace AppLauncher.Tests
         {
             Clear();
             Set(Office32 + @"15.0\Access\InstallRoot", "Path", Folder);
+            // Under a culture with a decimal comma, "15.0" must still read as 15, not 150.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             var form = Shown();
+            CultureInfo.CurrentCulture = culture;
 
             Assert.True(ShowsCross(form, "picMSAccess"));
             Assert.Contains("Microsoft Access 2016 Runtime (32 bit 'Windows Installer (MSI)')", Note(form));
