@@ -30,12 +30,11 @@ namespace AppLauncher
         }
         public static bool chkOfficeClickToRunRegKeyExists(bool is64BitWindows)
         {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Office\ClickToRun"))
-                if (key != null)
-                    return true;
-            if (!is64BitWindows)
-                return false;
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Microsoft\Office\ClickToRun"))
+            return KeyExists(@"Software\Microsoft\Office\ClickToRun") || (is64BitWindows && KeyExists(@"Software\Wow6432Node\Microsoft\Office\ClickToRun"));
+        }
+        private static bool KeyExists(string name)
+        {
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(name))
                 return key != null;
         }
         /// <summary>
