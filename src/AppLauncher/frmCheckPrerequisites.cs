@@ -486,34 +486,33 @@ namespace AppLauncher
                 // failed check shows up as a missing update.
                 string accessFileVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(accessExecutableFilePath).FileVersion;
                 bool hasHigherVersion = false;
-                bool blIsMStudioVerComparisonDone = false;
-                string strTrainingVersoinCompareTo = "16.0.4288.1000";
-                string[] strFileVersionSplitted = strTrainingVersoinCompareTo.Split('.');
-                string[] strTrainingVersionCompareToSplitted = accessFileVersion.Split('.');
+                bool blIsVersionComparisonDone = false;
+                string strVersionCompareTo = "16.0.4288.1000";
+                string[] strVersionCompareToSplitted = strVersionCompareTo.Split('.');
+                string[] strFileVersionSplitted = accessFileVersion.Split('.');
 
                 // The parts are compared left to right, and the first part that differs decides.
-                // Despite the names, the first array holds the reference version and the second
-                // holds the file's version. For example, 16.0.4266.1001 against 16.0.4288.1000
-                // differs first in the third part (4266 < 4288), so it is lower and the registry
-                // scan runs. 16.0.5000.1000 is higher and returns true at once.
-                for (int i = 0; i < strTrainingVersionCompareToSplitted.Length; i++)
+                // For example, 16.0.4266.1001 against 16.0.4288.1000 differs first in the third
+                // part (4266 < 4288), so it is lower and the registry scan runs. 16.0.5000.1000 is
+                // higher and returns true at once.
+                for (int i = 0; i < strFileVersionSplitted.Length; i++)
                 {
-                    if (long.Parse(strTrainingVersionCompareToSplitted[i].Trim()) < long.Parse(strFileVersionSplitted[i].Trim()))
+                    if (long.Parse(strFileVersionSplitted[i].Trim()) < long.Parse(strVersionCompareToSplitted[i].Trim()))
                     {
-                        blIsMStudioVerComparisonDone = true;
+                        blIsVersionComparisonDone = true;
                         hasHigherVersion = false;
                         break;
                     }
-                    else if (long.Parse(strTrainingVersionCompareToSplitted[i].Trim()) > long.Parse(strFileVersionSplitted[i].Trim()))
+                    else if (long.Parse(strFileVersionSplitted[i].Trim()) > long.Parse(strVersionCompareToSplitted[i].Trim()))
                     {
-                        blIsMStudioVerComparisonDone = true;
+                        blIsVersionComparisonDone = true;
                         hasHigherVersion = true;
                         break;
                     }
                 }
                 // If no part differed, the versions are equal, and equal counts as having the
                 // update.
-                if (!blIsMStudioVerComparisonDone)
+                if (!blIsVersionComparisonDone)
                 {
                     hasHigherVersion = true;
                 }
