@@ -479,7 +479,7 @@ namespace AppLauncher
         {
             try
             {
-                bool bShowCautionMessage = false;
+                bool bIsUpdateInstalled = false;
                 // Returns true when the update counts as present. Two things can make it true: the
                 // Access executable's file version is at least 16.0.4288.1000, or an uninstall
                 // entry names one of the two KB numbers below. Any exception returns false, so a
@@ -543,16 +543,16 @@ namespace AppLauncher
                         if (subkey != null && subkey.GetValue("DisplayName") != null)
                         {
                             if (subkey.GetValue("DisplayName").ToString().ToLower().Contains("kb3191944") | subkey.GetValue("DisplayName").ToString().ToLower().Contains("kb4011632"))
-                                bShowCautionMessage = true;
+                                bIsUpdateInstalled = true;
                         }
                         subkey?.Close();
                     }
                     key.Close();
                 }
                 else
-                    bShowCautionMessage = true;
+                    bIsUpdateInstalled = true;
 
-                return bShowCautionMessage;
+                return bIsUpdateInstalled;
             }
             catch (Exception ex)
             {
